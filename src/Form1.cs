@@ -214,7 +214,8 @@ namespace JsLb
                 if (Program.args_list[2] == "0" && Program.yearVip == "1" || Program.sy_state == "1")
                 {
                     string keyci = this.txt_keyCi.Text.Trim(' ');
-                    string goodsurl = this.txt_goodsUrl.Text.Trim(' ');
+                    // 换行统一为\r\n（Mono 的文本框输入换行只有\n）
+                    string goodsurl = this.txt_goodsUrl.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Trim(' ');
 
                     this.lbl_jindu.Visible = true;
 
@@ -351,7 +352,7 @@ namespace JsLb
         private void Do_Th(string goodsurl)
         {
 
-            string keys = this.txt_keyCi.Text.Trim(' ');
+            string keys = this.txt_keyCi.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Trim(' ');
             string biaoti = "";
             List<string> biaotiList = new List<string>();
             List<string> goodsurlList = new List<string>();
@@ -485,7 +486,7 @@ namespace JsLb
         private void Do_DyTh(string goodsurl)
         {
 
-            string keys = this.txt_keyCi.Text.Trim(' ');
+            string keys = this.txt_keyCi.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Trim(' ');
             string biaoti = "";
             List<string> biaotiList = new List<string>();
             List<string> goodsurlList = new List<string>();
