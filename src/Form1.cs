@@ -213,7 +213,7 @@ namespace JsLb
                 //如果是至尊版年费，或者处于体验状态
                 if (Program.args_list[2] == "0" && Program.yearVip == "1" || Program.sy_state == "1")
                 {
-                    string keyci = this.txt_keyCi.Text.Trim(' ');
+                    string keyci = this.txt_keyCi.Text.Trim();
                     // 换行统一为\r\n（Mono 的文本框输入换行只有\n）
                     string goodsurl = this.txt_goodsUrl.Text.Replace("\r\n", "\n").Replace("\n", "\r\n").Trim(' ');
 
@@ -363,9 +363,9 @@ namespace JsLb
             if (keys.Contains("\r\n"))
             {
                 List<string> keysList = Helper.splitSpecial(keys, "\r\n", true).ToList();
-                // The count box must hold an integer when the worker starts. Empty text makes this
-                // conversion throw.
-                int liebianCishu = Convert.ToInt32(this.txt_liebianCishu.Text.Trim(' '));
+                // An empty or non-integer count box counts as 3, the default that Form1_Load shows.
+                int liebianCishu;
+                if (!int.TryParse(this.txt_liebianCishu.Text.Trim(' '), out liebianCishu)) liebianCishu = 3;
                 Random ran = new Random();
                 for (int i = 0; i < liebianCishu; i++)
                 {
@@ -409,9 +409,10 @@ namespace JsLb
             {
                 List<string> keysList = new List<string>();
                 keysList.Add(keys);
-                int liebianCishu = Convert.ToInt32(this.txt_liebianCishu.Text.Trim(' '));
+                int liebianCishu;
+                if (!int.TryParse(this.txt_liebianCishu.Text.Trim(' '), out liebianCishu)) liebianCishu = 3;
                 Random ran = new Random();
-                for (int i = 0; i < liebianCishu - 1; i++)
+                for (int i = 0; i < liebianCishu; i++)
                 {
                     biaoti = "";
                     while (true)
@@ -497,7 +498,8 @@ namespace JsLb
             if (keys.Contains("\r\n"))
             {
                 List<string> keysList = Helper.splitSpecial(keys, "\r\n", true).ToList();
-                int liebianCishu = Convert.ToInt32(this.txt_liebianCishu.Text.Trim(' '));
+                int liebianCishu;
+                if (!int.TryParse(this.txt_liebianCishu.Text.Trim(' '), out liebianCishu)) liebianCishu = 3;
                 Random ran = new Random();
                 for (int i = 0; i < liebianCishu; i++)
                 {
@@ -530,9 +532,10 @@ namespace JsLb
             {
                 List<string> keysList = new List<string>();
                 keysList.Add(keys);
-                int liebianCishu = Convert.ToInt32(this.txt_liebianCishu.Text.Trim(' '));
+                int liebianCishu;
+                if (!int.TryParse(this.txt_liebianCishu.Text.Trim(' '), out liebianCishu)) liebianCishu = 3;
                 Random ran = new Random();
-                for (int i = 0; i < liebianCishu - 1; i++)
+                for (int i = 0; i < liebianCishu; i++)
                 {
                     biaoti = "";
                     //如果状态等于1，则返回不继续操作

@@ -95,6 +95,9 @@ namespace JsLb.Tests
             Assert.All(rows.Take(3), r => Assert.Matches(@"^http://a\.example/1======新款(apple|banana|cherry)$", r));
             Assert.All(rows.Skip(3), r => Assert.Matches(@"^http://b\.example/2======新款(apple|banana|cherry)$", r));
             Assert.Equal("第2个商品，已裂变6次", Ui.Get<Label>(form, "lbl_jindu").Text);
+            // 只有一个关键词时也裂变 N 次；次数框为空按 3 次
+            Assert.Single(Fission(form, "apple", "http://a.example/1", "1"));
+            Assert.Equal(3, Fission(form, "apple", "http://a.example/1", "").Length);
         }
 
         [Fact]
@@ -119,6 +122,7 @@ namespace JsLb.Tests
                 Assert.Matches("^(apple|banana|cherry)+$", title);
                 Assert.InRange(Helper.getStringLength(title), 60, 65);
             }
+            Assert.Equal(2, Fission(form, "apple", "http://a.example/1", "2").Length);
         }
 
         [Fact]
@@ -196,6 +200,8 @@ namespace JsLb.Tests
         {
             Form1 form = Ui.Open();
             Ui.Get<TextBox>(form, "txt_goodsUrl").Text = Urls;
+            Assert.Equal("关键词和商品网址都不能为空", Ui.Click(form, "btn_startliebian"));
+            Ui.Get<TextBox>(form, "txt_keyCi").Text = "\r\n";
             Assert.Equal("关键词和商品网址都不能为空", Ui.Click(form, "btn_startliebian"));
         }
     }

@@ -11,7 +11,8 @@ namespace JsLb.Tests
         {
             Assert.Equal(7, Helper.getStringLength("ab中文c"));
             Assert.Equal("ab中", Helper.Split_strByMaxXianZhi("ab中文c", 1, 5, 0));
-            Assert.Equal("文c", Helper.Split_strByMaxXianZhi("ab中文c", 1, 5, 1));
+            Assert.Equal("中文c", Helper.Split_strByMaxXianZhi("ab中文c", 1, 5, 1));
+            Assert.Equal("abcde", Helper.Split_strByMaxXianZhi("abcdef", 1, 5, 0));
             Assert.Equal("ab中文c", Helper.Split_strByMaxXianZhi("ab中文c", 1, 7, 0));
         }
 

@@ -155,8 +155,7 @@ namespace JsLb.common
             }
             else
             {
-                // ASCIIEncoding turns every non-ASCII char into '?' (63), so a real '?' in the
-                // text is also counted as width 2.
+                // ASCIIEncoding turns every non-ASCII char into '?' (63); a real '?' counts as 1.
                 ASCIIEncoding n = new ASCIIEncoding();
                 List<string> list = new List<string>();
                 int tempCount = 0;
@@ -165,13 +164,12 @@ namespace JsLb.common
                     for (int i = 0; i < str.Length; i++)
                     {
                         byte[] by = n.GetBytes(str[i].ToString());
-                        if (by[0] == 63)  //表示是中文 截取偶数
+                        if (by[0] == 63 && str[i] != '?')  //表示是中文 截取偶数
                         {
                             tempCount += 2;
-                            // Stops once the running width reaches num, so the result stays
-                            // strictly narrower than num: num 5 on "ab中文c" counts 1, 2, 4, 6 and
-                            // returns "ab中".
-                            if (tempCount >= num) //截取字符串到达了指定数量
+                            // Stops once the running width passes num, so the result is at most
+                            // num wide: num 5 on "ab中文c" counts 1, 2, 4, 6 and returns "ab中".
+                            if (tempCount > num) //截取字符串到达了指定数量
                             {
                                 break;
                             }
@@ -183,7 +181,7 @@ namespace JsLb.common
                         else
                         {
                             tempCount += 1;
-                            if (tempCount >= num) //截取字符串到达了指定数量
+                            if (tempCount > num) //截取字符串到达了指定数量
                             {
                                 break;
                             }
@@ -206,13 +204,13 @@ namespace JsLb.common
                 {
                     // Walks from the end collecting chars, then reverses them below to restore
                     // reading order.
-                    for (int i = str.Length - 1; i > 0; i--)
+                    for (int i = str.Length - 1; i >= 0; i--)
                     {
                         byte[] by = n.GetBytes(str[i].ToString());
-                        if (by[0] == 63)  //表示是中文 截取偶数
+                        if (by[0] == 63 && str[i] != '?')  //表示是中文 截取偶数
                         {
                             tempCount += 2;
-                            if (tempCount >= num) //截取字符串到达了指定数量
+                            if (tempCount > num) //截取字符串到达了指定数量
                             {
                                 break;
                             }
@@ -224,7 +222,7 @@ namespace JsLb.common
                         else
                         {
                             tempCount += 1;
-                            if (tempCount >= num) //截取字符串到达了指定数量
+                            if (tempCount > num) //截取字符串到达了指定数量
                             {
                                 break;
                             }
@@ -272,7 +270,8 @@ namespace JsLb.common
                     strlength += 1;
                 }
             }
-            return strlength;
+            // A real '?' is also byte 63 above; it counts as 1.
+            return strlength - str.Count(c => c == '?');
         }
         #endregion
 
@@ -319,6 +318,7 @@ namespace JsLb.common
                 RegistryKey key = Registry.ClassesRoot.OpenSubKey("http\\shell\\open\\command\\");
 
                 string FilePath = key.GetValue("").ToString(); //获得浏览器的类型
+                key.Close();
 
                 // The last 8 characters of the registry command are cut off before it is used as
                 // the program path; a value shorter than that throws and falls back too.
