@@ -43,9 +43,8 @@ namespace JsLb.common
         /// <param name="c"></param>
         public static void txtInputNum(KeyPressEventArgs e, Control c)
         {
-            // (char)8 is backspace, kept so deleting still works; any other non-digit except '.'
-            // is blocked.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)8 && e.KeyChar != '.')
+            // Backspace is kept so deleting still works; any other non-digit except '.' is blocked.
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back && e.KeyChar != '.')
                 e.Handled = true;
             if (e.KeyChar == '.')  //判断是否输入小数点
             {
@@ -156,14 +155,14 @@ namespace JsLb.common
             else
             {
                 // ASCIIEncoding turns every non-ASCII char into '?' (63); a real '?' counts as 1.
-                ASCIIEncoding n = new ASCIIEncoding();
+                ASCIIEncoding ascii = new ASCIIEncoding();
                 List<string> list = new List<string>();
                 int tempCount = 0;
                 if (Setqh_state == 0)
                 {
                     for (int i = 0; i < str.Length; i++)
                     {
-                        byte[] by = n.GetBytes(str[i].ToString());
+                        byte[] by = ascii.GetBytes(str[i].ToString());
                         if (by[0] == 63 && str[i] != '?')  //表示是中文 截取偶数
                         {
                             tempCount += 2;
@@ -206,7 +205,7 @@ namespace JsLb.common
                     // reading order.
                     for (int i = str.Length - 1; i >= 0; i--)
                     {
-                        byte[] by = n.GetBytes(str[i].ToString());
+                        byte[] by = ascii.GetBytes(str[i].ToString());
                         if (by[0] == 63 && str[i] != '?')  //表示是中文 截取偶数
                         {
                             tempCount += 2;
@@ -347,7 +346,7 @@ namespace JsLb.common
             // the caller.
             try
             {
-                Process process = Process.Start(start);
+                Process.Start(start);
 
             }
             catch (Win32Exception)
@@ -362,8 +361,8 @@ namespace JsLb.common
         /// <param name="processName"></param>
         public static void KillProcess(string processName)
         {
-            Process[] p = System.Diagnostics.Process.GetProcesses();
-            foreach (Process item in p)
+            Process[] processes = Process.GetProcesses();
+            foreach (Process item in processes)
             {
                 // ProcessName excludes ".exe" and the comparison is exact and case-sensitive;
                 // every matching instance is killed.
