@@ -42,7 +42,7 @@ namespace JsLb
                     fileDialog.FilterIndex = 1;
                     if (fileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        string localFilePath = fileDialog.FileName.ToString();
+                        string localFilePath = fileDialog.FileName;
                         // The file is read as GB2312, and its whole content replaces the keyword
                         // box. Text saved in another encoding will not match.
                         this.txt_keyCi.Text = System.IO.File.ReadAllText(localFilePath, System.Text.Encoding.GetEncoding("GB2312"));
@@ -71,7 +71,7 @@ namespace JsLb
                     fileDialog.FilterIndex = 1;
                     if (fileDialog.ShowDialog() == DialogResult.OK)
                     {
-                        string localFilePath = fileDialog.FileName.ToString();
+                        string localFilePath = fileDialog.FileName;
                         this.txt_goodsUrl.Text = System.IO.File.ReadAllText(localFilePath, System.Text.Encoding.GetEncoding("GB2312"));
                     }
                 }
@@ -292,20 +292,20 @@ namespace JsLb
             // Unlike the button handlers, Load does not check Count, so args_list must hold at
             // least seven entries here. Empty values count as "0", and non-numeric text makes
             // Convert.ToInt32 throw.
-            string str1 = Program.args_list[5];
-            string str2 = Program.args_list[6];
+            string daoqiStr = Program.args_list[5];
+            string fuwuqiStr = Program.args_list[6];
 
-            if (String.IsNullOrEmpty(str1))
+            if (String.IsNullOrEmpty(daoqiStr))
             {
-                str1 = "0";
+                daoqiStr = "0";
             }
-            if (String.IsNullOrEmpty(str2))
+            if (String.IsNullOrEmpty(fuwuqiStr))
             {
-                str2 = "0";
+                fuwuqiStr = "0";
             }
 
-            daoqi_time_ = Convert.ToInt32(str1);
-            fuwuqi_time_ = Convert.ToInt32(str2);
+            daoqi_time_ = Convert.ToInt32(daoqiStr);
+            fuwuqi_time_ = Convert.ToInt32(fuwuqiStr);
             #endregion
 
             //初始次数和提示
@@ -453,16 +453,16 @@ namespace JsLb
             //输出lis
             if (goodsurlList.Count > 0 && biaotiList.Count > 0)
             {
-                int indexs1 = 0;
-                int indexs2 = 0;
-                foreach (var item1 in goodsurlList)
+                int goodsnum = 0;
+                int liebiannum = 0;
+                foreach (var url in goodsurlList)
                 {
-                    indexs1++;
-                    foreach (var item2 in biaotiList)
+                    goodsnum++;
+                    foreach (var bt in biaotiList)
                     {
-                        // indexs2 is never reset for each URL, so the label shows the total rows
+                        // liebiannum is never reset for each URL, so the label shows the total rows
                         // so far. With 5 titles, the first row of the second URL shows 6.
-                        indexs2++;
+                        liebiannum++;
                         //如果状态等于1，则返回不继续操作
                         if (XcState == "1")
                         {
@@ -470,8 +470,8 @@ namespace JsLb
                         }
                         // Invoke runs the append on the UI thread and waits for it, so rows appear
                         // in order and the progress label follows each row.
-                        this.Invoke(addurl, new object[] { item1, item2 });
-                        this.Invoke(liebiangg, new object[] { indexs1.ToString(), indexs2.ToString() });
+                        this.Invoke(addurl, new object[] { url, bt });
+                        this.Invoke(liebiangg, new object[] { goodsnum.ToString(), liebiannum.ToString() });
                     }
                 }
                 // This is reached only when the loops finish. A stopped run returns earlier and
@@ -574,21 +574,21 @@ namespace JsLb
             //输出list
             if (goodsurlList.Count > 0 && biaotiList.Count > 0)
             {
-                int indexs1 = 0;
-                int indexs2 = 0;
-                foreach (var item1 in goodsurlList)
+                int goodsnum = 0;
+                int liebiannum = 0;
+                foreach (var url in goodsurlList)
                 {
-                    indexs1++;
-                    foreach (var item2 in biaotiList)
+                    goodsnum++;
+                    foreach (var bt in biaotiList)
                     {
-                        indexs2++;
+                        liebiannum++;
                         //如果状态等于1，则返回不继续操作
                         if (XcState == "1")
                         {
                             return;
                         }
-                        this.Invoke(addurl, new object[] { item1, item2 });
-                        this.Invoke(liebiangg, new object[] { indexs1.ToString(), indexs2.ToString() });
+                        this.Invoke(addurl, new object[] { url, bt });
+                        this.Invoke(liebiangg, new object[] { goodsnum.ToString(), liebiannum.ToString() });
                     }
                 }
                 MessageBox.Show("裂变完成！");
@@ -603,9 +603,9 @@ namespace JsLb
         }
 
 
-        private void genggaiLb(string goodsnum, string libiannum)
+        private void genggaiLb(string goodsnum, string liebiannum)
         {
-            this.lbl_jindu.Text = "第" + goodsnum + "个商品，已裂变" + libiannum + "次";
+            this.lbl_jindu.Text = "第" + goodsnum + "个商品，已裂变" + liebiannum + "次";
         }
 
         #endregion
